@@ -3,6 +3,8 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
+namespace RedControlAjaxIssue
+{
 public partial class _Default : System.Web.UI.Page 
 {
     protected void Page_Load(object sender, EventArgs e)
@@ -17,4 +19,5 @@ public partial class _Default : System.Web.UI.Page
     {
         
     }      
+}
 }
