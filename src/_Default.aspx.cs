@@ -15,7 +15,7 @@ public partial class _Default : System.Web.UI.Page
     /// Empty on purpose; the click only has to cause a postback, which lets the panel register its
     /// alert again.
     /// </summary>
-    protected void btn_Clicked(object sender, EventArgs eas)
+    protected void btn_Clicked(object sender, EventArgs e)
     {
         
     }      
